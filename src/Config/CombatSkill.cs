@@ -3,9 +3,7 @@ using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Collections.ObjectModel;
 using global::System.Text;
-using Basic;
 using Config.Common;
-using GameData.Dependencies;
 using Newtonsoft.Json.Linq;
 
 namespace Config
@@ -18,5 +16,26 @@ namespace Config
         /// assume it is set.
         /// </summary>
         public static CombatSkill Instance;
+
+        private readonly List<CombatSkillItem> _dataArray = new List<CombatSkillItem>();
+
+        public void Load(string json)
+        {
+            _dataArray.Clear();
+            foreach (JToken token in JArray.Parse(json))
+            {
+                _dataArray.Add(token.ToObject<CombatSkillItem>());
+            }
+        }
+
+        public IEnumerator<CombatSkillItem> GetEnumerator()
+        {
+            return _dataArray.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
     }
 }

@@ -1,0 +1,11 @@
+using global::System;
+
+namespace Config
+{
+    [Serializable]
+    public class CombatSkillItem
+    {
+        public int Id;
+        public string Name;
+    }
+}
