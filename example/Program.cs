@@ -14,6 +14,10 @@ namespace Example
             {
                 Console.WriteLine(item.Id + " " + item.Name);
             }
+            for (int i = 1; i < args.Length; i++)
+            {
+                Console.WriteLine(args[i] + ": " + LanguageKey.GetId(args[i]));
+            }
         }
     }
 }

@@ -3,6 +3,15 @@ using System.Collections.Generic;
 public partial class LanguageKey
 {
     /// <summary>
+    /// Returns the id of the translated string for a text key; a key not in the map throws
+    /// KeyNotFoundException.
+    /// </summary>
+    public static ushort GetId(string key)
+    {
+        return _filedIdMap[key];
+    }
+
+    /// <summary>
     /// Maps each text key to the numeric id of its translated string. The ids are fixed literals,
     /// not positions computed at run time, so moving a line does not change the id it carries.
     /// </summary>
