@@ -1,8 +1,6 @@
-using global::System;
-using global::System.Collections;
-using global::System.Collections.Generic;
-using global::System.Collections.ObjectModel;
-using global::System.Text;
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using Config.Common;
 using Newtonsoft.Json.Linq;
 
