@@ -8,14 +8,14 @@ public partial class LanguageKey
     /// </summary>
     public static ushort GetId(string key)
     {
-        return _filedIdMap[key];
+        return _fieldIdMap[key];
     }
 
     /// <summary>
     /// Maps each text key to the numeric id of its translated string. The ids are fixed literals,
     /// not positions computed at run time, so moving a line does not change the id it carries.
     /// </summary>
-    private static readonly Dictionary<string, ushort> _filedIdMap = new Dictionary<string, ushort>
+    private static readonly Dictionary<string, ushort> _fieldIdMap = new Dictionary<string, ushort>
     {
         { "LK_UI_Exit_Confirm", (ushort)0 },
         { "LK_GameName", (ushort)1 },
